@@ -112,8 +112,6 @@ namespace UnityEngine
     public class Component
     {
         public GameObject gameObject { get; internal set; }
-
-        public Transform transform => gameObject.transform;
     }
 
     public class MonoBehaviour : Component
@@ -217,15 +215,11 @@ namespace UnityEngine
     }
 }
 
+// Nothing here uses UnityEngine.Events; its one type lets the graph's using directive compile.
 namespace UnityEngine.Events
 {
     public class UnityEvent
     {
-        private Action calls;
-
-        public void AddListener(Action call) => calls += call;
-
-        public void Invoke() => calls?.Invoke();
     }
 }
 
@@ -238,16 +232,10 @@ namespace UnityEngine.EventSystems
 
 namespace UnityEngine.UI
 {
-    using UnityEngine.Events;
-    using UnityEngine.EventSystems;
-
+    /// <summary>
+    /// The start button's UI component in the example's scene; the graph's button hook does the work.
+    /// </summary>
     public class Button : MonoBehaviour
     {
-        public UnityEvent onClick = new UnityEvent();
-
-        private void OnPointerClick(PointerEventData eventData)
-        {
-            onClick.Invoke();
-        }
     }
 }
