@@ -99,7 +99,8 @@ public class ControlPanelTests
         AssertHidden("Connect_Level_1", "Connect_Menu_Level_01");
         AssertShown("Connect_Level_2", "Connect_Menu_Level_02");
 
-        EndLevel("Button_End_01");
+        scene.Trigger("Button_End_01", scene.Player, true);
+        scene.Frame();
         AssertHidden("Connect_Level_1", "Connect_Menu_Level_01");
         AssertShown("Connect_Level_2", "Connect_Menu_Level_02");
     }
@@ -117,7 +118,8 @@ public class ControlPanelTests
         AssertHidden("Connect_Level_2", "Connect_Menu_Level_02");
         AssertShown("Connect_Level_3", "Connect_Menu_Level_03");
 
-        EndLevel("Button_End_02");
+        scene.Trigger("Button_End_02", scene.Player, true);
+        scene.Frame();
         AssertHidden("Connect_Level_2", "Connect_Menu_Level_02");
         AssertShown("Connect_Level_3", "Connect_Menu_Level_03");
     }
