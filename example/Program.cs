@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using UnityEngine;
 
@@ -42,11 +43,15 @@ public static class Program
                     break;
                 case "enter" or "exit" when words.Length >= 2 && words[1].StartsWith("Button_End_") && scene.Find(words[1]) != null:
                     GameObject who = words.Length >= 3 && words[2] == "crate" ? scene.Crate : scene.Player;
-                    scene.Trigger(words[1], who, words[0] == "enter");
-                    Console.WriteLine($"{who.name} (layer {who.layer}) {words[0]}s {words[1]}");
+                    Console.WriteLine(scene.Trigger(words[1], who, words[0] == "enter")
+                        ? $"{who.name} (layer {who.layer}) {words[0]}s {words[1]}"
+                        : $"{words[1]} is inactive; nothing {words[0]}s it");
                     break;
                 case "click":
-                    Console.WriteLine("Connect_Button_Start raised: " + string.Join(", ", scene.Click()));
+                    List<string> raised = scene.Click();
+                    Console.WriteLine(raised == null
+                        ? "Connect_Button_Start is inactive; nothing is pressed"
+                        : "Connect_Button_Start raised: " + string.Join(", ", raised));
                     break;
                 case "wait" when words.Length == 2 && float.TryParse(words[1], NumberStyles.Float, CultureInfo.InvariantCulture, out float seconds):
                     scene.Wait(seconds);
@@ -82,6 +87,8 @@ public static class Program
         Console.WriteLine("Triggered_By " + (graph.Triggered_By == null ? "none" : graph.Triggered_By.name));
         AudioSource source = scene.Panel.gameObject.GetComponent<AudioSource>();
         Console.WriteLine("playing " + (source != null && source.isPlaying ? source.clip.name : "nothing"));
-        Console.WriteLine($"level {Application.loadedLevelName}, loaded by the graph {scene.Loads} time(s)");
+        Console.WriteLine(scene.Loads == 0
+            ? "no level loaded by the graph yet"
+            : $"level {Application.loadedLevelName}, loaded by the graph {scene.Loads} time(s)");
     }
 }

@@ -14,13 +14,11 @@ public class Scene
     /// A power of two, so that whole seconds of frames add up exactly.
     /// </summary>
     public const float FrameTime = 1f / 64;
-    public const string LevelName = "Transmission";
 
     private readonly List<GameObject> objects = new List<GameObject>();
 
     public Scene()
     {
-        Application.loadedLevelName = LevelName;
         Build();
     }
 
@@ -130,21 +128,33 @@ public class Scene
     }
 
     /// <summary>
-    /// The physics' part: tells the zone that the collider of who entered or left it.
+    /// The physics' part: tells the zone that the collider of who entered or left it. As in Unity,
+    /// a zone that is inactive in the hierarchy is told nothing; then this returns false.
     /// </summary>
-    public void Trigger(string zone, GameObject who, bool enter)
+    public bool Trigger(string zone, GameObject who, bool enter)
     {
-        Find(zone).SendMessage(enter ? "OnTriggerEnter" : "OnTriggerExit", who.GetComponent<Collider>());
+        GameObject target = Find(zone);
+        if (!target.activeInHierarchy)
+        {
+            return false;
+        }
+        target.SendMessage(enter ? "OnTriggerEnter" : "OnTriggerExit", who.GetComponent<Collider>());
+        return true;
     }
 
     /// <summary>
     /// Presses the start button as the event system would, and returns the events that the
-    /// graph's button hook raised.
+    /// graph's button hook raised; null when the button is inactive in the hierarchy and so
+    /// cannot be pressed.
     /// </summary>
     public List<string> Click()
     {
-        List<string> raised = new List<string>();
         GameObject button = Find("Connect_Button_Start");
+        if (!button.activeInHierarchy)
+        {
+            return null;
+        }
+        List<string> raised = new List<string>();
         uScript_Button hook = button.GetComponent<uScript_Button>();
         uScript_Button.uScriptEventHandler down = (o, e) => raised.Add("OnButtonDown");
         uScript_Button.uScriptEventHandler up = (o, e) => raised.Add("OnButtonUp");

@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -39,6 +40,15 @@ public class ControlPanelTests
         AudioSource source = scene.Panel.gameObject.GetComponent<AudioSource>();
         Assert.True(source.isPlaying);
         Assert.Contains(source.clip, clips);
+    }
+
+    /// <summary>
+    /// The level name that load node 93 or 150 of the graph asks for.
+    /// </summary>
+    private static string LevelName(CONTROL_PANEL_Small graph, int node)
+    {
+        return (string)typeof(CONTROL_PANEL_Small)
+            .GetField("logic_uScriptAct_LoadLevel_name_" + node, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(graph);
     }
 
     private void StartGame()
@@ -87,20 +97,21 @@ public class ControlPanelTests
     public void EndOfLevelOneBringsInLevelTwoOnceAndOnlyForThePlayer()
     {
         StartGame();
+        Assert.False(scene.Trigger("Button_End_02", scene.Player, true));
         scene.Trigger("Button_End_01", scene.Crate, true);
         scene.Wait(1.5f);
         AssertShown("Connect_Level_1", "Connect_Menu_Level_01");
         Assert.False(Panel("Connect_Level_2").activeSelf);
+        Assert.False(Panel("Connect_Level_3").activeSelf);
 
         scene.Trigger("Button_End_01", scene.Player, true);
         Assert.Same(scene.Player, scene.Graph.Triggered_By);
         AssertPlayingOneOf(scene.Graph.List_Sounds_Trasistions);
-        scene.Wait(1.5f);
-        AssertHidden("Connect_Level_1", "Connect_Menu_Level_01");
-        AssertShown("Connect_Level_2", "Connect_Menu_Level_02");
-
-        scene.Trigger("Button_End_01", scene.Player, true);
-        scene.Frame();
+        scene.Wait(0.25f);
+        Assert.True(scene.Trigger("Button_End_01", scene.Player, true));
+        scene.Wait(0.25f);
+        Assert.False(Panel("Connect_Level_1").activeSelf);
+        scene.Wait(1);
         AssertHidden("Connect_Level_1", "Connect_Menu_Level_01");
         AssertShown("Connect_Level_2", "Connect_Menu_Level_02");
     }
@@ -114,12 +125,12 @@ public class ControlPanelTests
         scene.Wait(1.5f);
         AssertShown("Connect_Level_2", "Connect_Menu_Level_02");
 
-        EndLevel("Button_End_02");
-        AssertHidden("Connect_Level_2", "Connect_Menu_Level_02");
-        AssertShown("Connect_Level_3", "Connect_Menu_Level_03");
-
         scene.Trigger("Button_End_02", scene.Player, true);
-        scene.Frame();
+        scene.Wait(0.25f);
+        Assert.True(scene.Trigger("Button_End_02", scene.Player, true));
+        scene.Wait(0.25f);
+        Assert.False(Panel("Connect_Level_2").activeSelf);
+        scene.Wait(1);
         AssertHidden("Connect_Level_2", "Connect_Menu_Level_02");
         AssertShown("Connect_Level_3", "Connect_Menu_Level_03");
     }
@@ -146,6 +157,8 @@ public class ControlPanelTests
         scene.Frame();
         Assert.Equal(-140f, Panel("Connect_Level_3").transform.position.y);
         AssertScale(1, Panel("Connect_Menu_End"));
+        Assert.False(scene.Trigger("Button_End_3_3", scene.Player, true));
+        Assert.Equal(3, scene.Graph.Final_Level_Counter);
     }
 
     [Fact]
@@ -157,7 +170,7 @@ public class ControlPanelTests
         scene.Frame();
         Assert.False(before.Reload_Game);
         Assert.Equal(1, scene.Loads);
-        Assert.Equal(Scene.LevelName, Application.loadedLevelName);
+        Assert.Equal(LevelName(before, 93), Application.loadedLevelName);
         Assert.NotSame(before, scene.Graph);
         Assert.True(Panel("Connect_Menu_Main").activeSelf);
         AssertScale(0, Panel("Connect_Menu_Main"));
@@ -170,6 +183,7 @@ public class ControlPanelTests
         scene.Frame();
         Assert.False(before.Reload_Level_2);
         Assert.Equal(2, scene.Loads);
+        Assert.Equal(LevelName(before, 150), Application.loadedLevelName);
         Assert.Equal(0, scene.Graph.Final_Level_Counter);
         Assert.False(scene.Graph.Reload_Level_2);
     }
@@ -177,19 +191,20 @@ public class ControlPanelTests
     [Fact]
     public void DisablingThePanelDetachesItsHandlersAndEnablingAttachesEachOnce()
     {
-        scene.Wait(1);
+        StartGame();
+        EndLevel("Button_End_01");
+        EndLevel("Button_End_02");
         scene.Panel.gameObject.SetActive(false);
         scene.Graph.Start_Game = true;
         scene.Wait(0.5f);
-        scene.Trigger("Button_End_3_1", scene.Player, true);
+        Assert.True(scene.Trigger("Button_End_3_1", scene.Player, true));
         Assert.True(scene.Graph.Start_Game);
         Assert.Equal(0, scene.Graph.Final_Level_Counter);
 
         scene.Panel.gameObject.SetActive(true);
-        scene.Wait(2);
+        scene.Frame();
         Assert.False(scene.Graph.Start_Game);
-        Assert.True(Panel("Connect_Level_1").activeSelf);
-        scene.Trigger("Button_End_3_1", scene.Player, true);
+        Assert.True(scene.Trigger("Button_End_3_1", scene.Player, true));
         Assert.Equal(1, scene.Graph.Final_Level_Counter);
     }
 }
