@@ -36,7 +36,7 @@ public static class Program
             Console.WriteLine("> " + line.Trim());
             switch (words[0])
             {
-                case "set" when words.Length >= 2 && Array.IndexOf(Flags, words[1]) >= 0:
+                case "set" when words.Length >= 2 && Array.IndexOf(Flags, words[1]) >= 0 && (words.Length < 3 || bool.TryParse(words[2], out _)):
                     bool value = words.Length < 3 || bool.Parse(words[2]);
                     typeof(CONTROL_PANEL_Small).GetField(words[1]).SetValue(scene.Graph, value);
                     Console.WriteLine($"{words[1]} = {value}");

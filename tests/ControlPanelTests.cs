@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
@@ -62,6 +63,27 @@ public class ControlPanelTests
     {
         scene.Trigger(zone, scene.Player, true);
         scene.Wait(1.5f);
+    }
+
+    [Fact]
+    public void ExampleAnswersAFlagValueThatIsNotTrueOrFalseWithTheHelpAndGoesOn()
+    {
+        TextReader input = Console.In;
+        TextWriter output = Console.Out;
+        StringWriter written = new StringWriter();
+        Console.SetIn(new StringReader("set Start_Game yes\nset Start_Game false\n"));
+        Console.SetOut(written);
+        try
+        {
+            Program.Main();
+        }
+        finally
+        {
+            Console.SetIn(input);
+            Console.SetOut(output);
+        }
+        Assert.Contains("commands: set FLAG", written.ToString());
+        Assert.Contains("Start_Game = False", written.ToString());
     }
 
     [Fact]
